@@ -4,6 +4,16 @@ namespace C06BDCtl
     using System.Runtime.InteropServices;
 
     /// <summary>
+    /// Coclass interface of DxfLbdqsFormClass; its default interface is IBdqsForm
+    /// </summary>
+    [ComImport]
+    [Guid("88A1C6D5-5CEA-4CF6-A3A9-F6FEC27312B4")]
+    [CoClass(typeof(DxfLbdqsFormClass))]
+    public interface IDxfLbdqsForm : IBdqsForm, IfrmBDQSEvents_Event
+    {
+    }
+
+    /// <summary>
     /// CoClass of IDxfLbdqsForm
     /// </summary>
     [ComImport]
@@ -71,6 +81,16 @@ namespace C06BDCtl
     }
 
     /// <summary>
+    /// Coclass interface of frmGLDXLXAPPENDQSClass; its default interface is IBdqsForm
+    /// </summary>
+    [ComImport]
+    [Guid("88A1C6D5-5CEA-4CF6-A3A9-F6FEC27312B4")]
+    [CoClass(typeof(frmGLDXLXAPPENDQSClass))]
+    public interface IGlDxlxAppendQsForm : IBdqsForm, IfrmBDQSEvents_Event
+    {
+    }
+
+    /// <summary>
     /// CoClass of IGlDxlxAppendQsForm
     /// </summary>
     [ComImport]
@@ -116,6 +136,16 @@ namespace C06BDCtl
         [DispId(17)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void xFormulaMagic([MarshalAs(UnmanagedType.BStr)] [In] string formula, [MarshalAs(UnmanagedType.BStr)] [In] string formuladisPlay);
+    }
+
+    /// <summary>
+    /// Coclass interface of frmYSAPPENDQSClass; its default interface is IBdqsForm
+    /// </summary>
+    [ComImport]
+    [Guid("88A1C6D5-5CEA-4CF6-A3A9-F6FEC27312B4")]
+    [CoClass(typeof(frmYSAPPENDQSClass))]
+    public interface IYsAppendQsForm : IBdqsForm, IfrmBDQSEvents_Event
+    {
     }
 
     /// <summary>
@@ -167,6 +197,16 @@ namespace C06BDCtl
     }
 
     /// <summary>
+    /// Coclass interface of frmYSBDQSClass; its default interface is IBdqsForm
+    /// </summary>
+    [ComImport]
+    [Guid("88A1C6D5-5CEA-4CF6-A3A9-F6FEC27312B4")]
+    [CoClass(typeof(frmYSBDQSClass))]
+    public interface IYsBdqsForm : IBdqsForm, IfrmBDQSEvents_Event
+    {
+    }
+
+    /// <summary>
     /// CoClass of IYsBdqsForm
     /// </summary>
     [ComImport]
@@ -212,6 +252,16 @@ namespace C06BDCtl
         [DispId(17)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void xFormulaMagic([MarshalAs(UnmanagedType.BStr)] [In] string formula, [MarshalAs(UnmanagedType.BStr)] [In] string formuladisPlay);
+    }
+
+    /// <summary>
+    /// Coclass interface of frmYSZXQSClass; its default interface is IBdqsForm
+    /// </summary>
+    [ComImport]
+    [Guid("88A1C6D5-5CEA-4CF6-A3A9-F6FEC27312B4")]
+    [CoClass(typeof(frmYSZXQSClass))]
+    public interface IYsZxQsForm : IBdqsForm, IfrmBDQSEvents_Event
+    {
     }
 
     /// <summary>
@@ -263,6 +313,16 @@ namespace C06BDCtl
     }
 
     /// <summary>
+    /// Coclass interface of YwflBdqsFormClass; its default interface is IBdqsForm
+    /// </summary>
+    [ComImport]
+    [Guid("88A1C6D5-5CEA-4CF6-A3A9-F6FEC27312B4")]
+    [CoClass(typeof(YwflBdqsFormClass))]
+    public interface IYwflBdqsForm : IBdqsForm, IfrmBDQSEvents_Event
+    {
+    }
+
+    /// <summary>
     /// CoClass of IYwflBdqsForm
     /// </summary>
     [ComImport]
@@ -308,6 +368,16 @@ namespace C06BDCtl
         [DispId(17)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void xFormulaMagic([MarshalAs(UnmanagedType.BStr)] [In] string formula, [MarshalAs(UnmanagedType.BStr)] [In] string formuladisPlay);
+    }
+
+    /// <summary>
+    /// Coclass interface of ZhBdqsFormClass; its default interface is IBdqsForm
+    /// </summary>
+    [ComImport]
+    [Guid("88A1C6D5-5CEA-4CF6-A3A9-F6FEC27312B4")]
+    [CoClass(typeof(ZhBdqsFormClass))]
+    public interface IZhBdqsForm : IBdqsForm, IfrmBDQSEvents_Event
+    {
     }
 
     /// <summary>

@@ -54,6 +54,59 @@ namespace C06BDCtl {
         [DispId(17)]
         void xFormulaMagic([In()] [MarshalAs(UnmanagedType.BStr)] string formula, [In()] [MarshalAs(UnmanagedType.BStr)] string formuladisPlay);
     }
+    
+    /// <summary>
+    /// The default interface of frmBDCommClass, dual like IBdqsForm; its GUID is the project's own.
+    /// </summary>
+    [TypeLibType(((short)(4160)))]
+    [Guid("F1363799-4580-499C-8F52-2F5B96DA972E")]
+    [ComImport()]
+    public interface IfrmBDComm {
+        
+        [DispId(-512)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [return: ComAliasName("stdole.IFontDisp")]
+        stdole.IFontDisp get_Font();
+        
+        [DispId(-512)]
+        void let_Font([In()] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] stdole.IFontDisp Value);
+        
+        [DispId(-512)]
+        void set_Font([In()] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] ref stdole.IFontDisp Value);
+        
+        [DispId(15)]
+        bool SetOrRunAutobill([In()] [MarshalAs(UnmanagedType.BStr)] string MKJC, [In()] [MarshalAs(UnmanagedType.BStr)] string ConnectStr, [In()] bool DjOrPz, [In()] bool SetOrRun, [MarshalAs(UnmanagedType.BStr)] out string ErrorMsg);
+    }
+    
+    /// <summary>
+    /// The default interface of frmBDInputClass, dual like IBdqsForm; its GUID is the project's own.
+    /// </summary>
+    [TypeLibType(((short)(4160)))]
+    [Guid("086CC9F8-2C52-453C-B656-6A2B40F744F2")]
+    [ComImport()]
+    public interface IfrmBDInput {
+        
+        [DispId(-512)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [return: ComAliasName("stdole.IFontDisp")]
+        stdole.IFontDisp get_Font();
+        
+        [DispId(-512)]
+        void let_Font([In()] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] stdole.IFontDisp Value);
+        
+        [DispId(-512)]
+        void set_Font([In()] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] ref stdole.IFontDisp Value);
+        
+        [DispId(15)]
+        bool InitFrm([In()] [MarshalAs(UnmanagedType.BStr)] string sParam, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
+        
+        [DispId(16)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetListKM();
+        
+        [DispId(17)]
+        bool IsSelectionValid();
+    }
 }
 
 namespace C06BDCtl {
@@ -119,6 +172,22 @@ namespace C06BDCtl {
     }
     
     /// <summary>
+    /// The event interfaces that the coclasses list. They declare no members: a caller receives
+    /// events through IfrmBDQSEvents, advised on the form's connection point.
+    /// </summary>
+    [ComVisible(false)]
+    public interface IfrmBDQSEvents_Event {
+    }
+    
+    [ComVisible(false)]
+    public interface IfrmBDCommEvents_Event {
+    }
+    
+    [ComVisible(false)]
+    public interface IfrmBDInputEvents_Event {
+    }
+    
+    /// <summary>
     /// These delegates exist only for the managed event wrapper and are hidden from COM.
     /// </summary>
     [ComVisible(false)]
@@ -181,6 +250,12 @@ namespace C06BDCtl {
         poPrintToFit = 2,
     }
     
+    [CoClass(typeof(frmBDCommClass))]
+    [Guid("F1363799-4580-499C-8F52-2F5B96DA972E")]
+    [ComImport()]
+    public interface frmBDComm : IfrmBDComm, IfrmBDCommEvents_Event {
+    }
+    
     /// <summary>
     /// Flags 34 mark this as a creatable control class, and ClassInterface 0 means no extra class
     /// interface is generated, so only the listed interfaces are exposed.
@@ -217,6 +292,12 @@ namespace C06BDCtl {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
         public virtual extern bool SetOrRunAutobill([In()] [MarshalAs(UnmanagedType.BStr)] string MKJC, [In()] [MarshalAs(UnmanagedType.BStr)] string ConnectStr, [In()] bool DjOrPz, [In()] bool SetOrRun, [MarshalAs(UnmanagedType.BStr)] out string ErrorMsg);
+    }
+    
+    [CoClass(typeof(frmBDInputClass))]
+    [Guid("086CC9F8-2C52-453C-B656-6A2B40F744F2")]
+    [ComImport()]
+    public interface frmBDInput : IfrmBDInput, IfrmBDInputEvents_Event {
     }
     
     [Guid("A89A68C8-8985-4B35-AEC1-BAD81F4A19CE")]
@@ -267,6 +348,12 @@ namespace C06BDCtl {
         public virtual extern bool IsSelectionValid();
     }
     
+    [CoClass(typeof(frmBasicQSAppendClass))]
+    [Guid("88A1C6D5-5CEA-4CF6-A3A9-F6FEC27312B4")]
+    [ComImport()]
+    public interface frmBasicQSAppend : IBdqsForm, IfrmBDQSEvents_Event {
+    }
+    
     /// <summary>
     /// This class and the two below share IBdqsForm, so code written against that interface can
     /// drive any of them.
@@ -309,6 +396,12 @@ namespace C06BDCtl {
         public virtual extern void xFormulaMagic([In()] [MarshalAs(UnmanagedType.BStr)] string formula, [In()] [MarshalAs(UnmanagedType.BStr)] string formuladisPlay);
     }
     
+    [CoClass(typeof(DjhzBdqsControl))]
+    [Guid("88A1C6D5-5CEA-4CF6-A3A9-F6FEC27312B4")]
+    [ComImport()]
+    public interface frmDJHZBDQS : IBdqsForm, IfrmBDQSEvents_Event {
+    }
+    
     /// <summary>
     /// Same event source and form interface as frmBasicQSAppendClass; only the class GUID differs.
     /// </summary>
@@ -344,6 +437,12 @@ namespace C06BDCtl {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(17)]
         public virtual extern void xFormulaMagic([In()] [MarshalAs(UnmanagedType.BStr)] string formula, [In()] [MarshalAs(UnmanagedType.BStr)] string formuladisPlay);
+    }
+    
+    [CoClass(typeof(DxBdqsControl))]
+    [Guid("88A1C6D5-5CEA-4CF6-A3A9-F6FEC27312B4")]
+    [ComImport()]
+    public interface frmDXBDQS : IBdqsForm, IfrmBDQSEvents_Event {
     }
     
     /// <summary>
