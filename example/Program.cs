@@ -14,5 +14,14 @@ class Program
         form.xFormulaMagic("A*B", "a times b");
         form.GetFormulaString(out formula, out display, out error);
         Console.WriteLine("Formula form: " + formula + " (" + display + ")");
+
+        var autobill = new frmBDComm();
+        bool set = autobill.SetOrRunAutobill("GL", "books=2026", true, true, out error);
+        bool run = autobill.SetOrRunAutobill("GL", "books=2026", true, false, out error);
+        Console.WriteLine("Autobill: set " + set + ", run " + run);
+
+        var input = new frmBDInput();
+        input.InitFrm("1001,2202", out error);
+        Console.WriteLine("Account input: " + input.GetListKM() + " (valid: " + input.IsSelectionValid() + ")");
     }
 }

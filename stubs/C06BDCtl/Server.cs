@@ -67,6 +67,8 @@ namespace C06BDCtl.StandIn
                     typeof(DxfLbdqsFormClass), typeof(frmGLDXLXAPPENDQSClass), typeof(frmYSAPPENDQSClass),
                     typeof(frmYSBDQSClass), typeof(frmYSZXQSClass), typeof(YwflBdqsFormClass), typeof(ZhBdqsFormClass) })
                     Add(formula, () => new BdqsForm());
+                Add(typeof(frmBDCommClass), () => new BDComm());
+                Add(typeof(frmBDInputClass), () => new BDInput());
                 registered = true;
             }
         }
