@@ -15,14 +15,15 @@ namespace C06BDCtl.StandIn
                 ErrorMsg = "SetOrRunAutobill: MKJC and ConnectStr must not be empty";
                 return false;
             }
-            string autobill = MKJC + "\n" + ConnectStr + "\n" + (DjOrPz ? "bills" : "vouchers");
+            string kind = DjOrPz ? "bills" : "vouchers";
+            string autobill = MKJC + "\n" + ConnectStr + "\n" + kind;
             lock (autobills)
             {
                 if (SetOrRun)
                     autobills.Add(autobill);
                 else if (!autobills.Contains(autobill))
                 {
-                    ErrorMsg = "No autobill is set for " + (DjOrPz ? "bills" : "vouchers") + " of module " + MKJC;
+                    ErrorMsg = "No autobill is set for " + kind + " of module " + MKJC;
                     return false;
                 }
             }
