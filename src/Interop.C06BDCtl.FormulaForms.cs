@@ -18,7 +18,7 @@ namespace C06BDCtl
     /// </summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
-    [System.Runtime.InteropServices.ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
+    [ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("62302ED0-126A-4EDB-A35B-6469A61D60D2")]
     public class DxfLbdqsFormClass : IBdqsForm, IDxfLbdqsForm, IfrmBDQSEvents_Event
@@ -95,7 +95,7 @@ namespace C06BDCtl
     /// </summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
-    [System.Runtime.InteropServices.ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
+    [ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("6CE6FB1D-0E9A-4BDF-99FE-9C6859FB0647")]
     public class frmGLDXLXAPPENDQSClass : IBdqsForm, IGlDxlxAppendQsForm, IfrmBDQSEvents_Event
@@ -153,7 +153,7 @@ namespace C06BDCtl
     /// </summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
-    [System.Runtime.InteropServices.ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
+    [ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("07BCF18B-7B4E-402D-93FD-C8C72A55CBC4")]
     public class frmYSAPPENDQSClass : IBdqsForm, IYsAppendQsForm, IfrmBDQSEvents_Event
@@ -211,7 +211,7 @@ namespace C06BDCtl
     /// </summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
-    [System.Runtime.InteropServices.ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
+    [ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("A019B07B-E5A5-4F7B-BFD0-AB661BDC8BA7")]
     public class frmYSBDQSClass : IBdqsForm, IYsBdqsForm, IfrmBDQSEvents_Event
@@ -269,7 +269,7 @@ namespace C06BDCtl
     /// </summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
-    [System.Runtime.InteropServices.ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
+    [ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("7E84CF62-88A2-41A1-A84C-955F0E877D9F")]
     public class frmYSZXQSClass : IBdqsForm, IYsZxQsForm, IfrmBDQSEvents_Event
@@ -327,7 +327,7 @@ namespace C06BDCtl
     /// </summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
-    [System.Runtime.InteropServices.ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
+    [ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("4BD4F0D5-4A0F-4AA7-AB4D-A1295F6A46CF")]
     public class YwflBdqsFormClass : IBdqsForm, IYwflBdqsForm, IfrmBDQSEvents_Event
@@ -385,7 +385,7 @@ namespace C06BDCtl
     /// </summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
-    [System.Runtime.InteropServices.ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
+    [ComSourceInterfaces("C06BDCtl.IfrmBDQSEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("7E7F2E11-A63D-42A8-AC46-9E62F4489B3D")]
     public class ZhBdqsFormClass : IBdqsForm, IZhBdqsForm, IfrmBDQSEvents_Event
