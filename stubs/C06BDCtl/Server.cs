@@ -62,11 +62,11 @@ namespace C06BDCtl.StandIn
             {
                 if (registered)
                     return;
-                foreach (Type formula in new[] {
+                foreach (Type formulaForm in new[] {
                     typeof(frmBasicQSAppendClass), typeof(DjhzBdqsControl), typeof(DxBdqsControl),
                     typeof(DxfLbdqsFormClass), typeof(frmGLDXLXAPPENDQSClass), typeof(frmYSAPPENDQSClass),
                     typeof(frmYSBDQSClass), typeof(frmYSZXQSClass), typeof(YwflBdqsFormClass), typeof(ZhBdqsFormClass) })
-                    Add(formula, () => new BdqsForm());
+                    Add(formulaForm, () => new BdqsForm());
                 Add(typeof(frmBDCommClass), () => new BDComm());
                 Add(typeof(frmBDInputClass), () => new BDInput());
                 registered = true;
